@@ -1,0 +1,28 @@
+using UnityEngine;
+/// <summary>
+/// Not a UnityEngine.Object, so this name field is its own string and does not share
+/// GameObject.name.
+/// </summary>
+[System.Serializable]
+public class SkillButton {
+    public GameObject buttonGO;
+    public GameObject iconObject;
+    public GameObject fxObject;
+    public GameObject overlayObject;
+    public GameObject disabledObject;
+    public Material fxMaterial;
+    public Vector2 uvOffset;
+    public Texture2D icon;
+    public string name;
+    public bool active;
+    public bool ready;
+    public bool usable;
+    public bool inductionON;
+    public float induction;
+    public float inductionMax;
+    public bool cooldownON;
+    public float cooldown;
+    public float cooldownMax;
+    public SkillClass skill;
+
+} //end class
